@@ -1,0 +1,67 @@
+namespace AlveNix.Services 
+{
+    /// <summary>
+    /// Values are implicit and count up from zero in declaration order. Inserting or reordering
+    /// members shifts every later number, and renaming one changes its ToString text.
+    /// </summary>
+    public enum LOG_REASON
+    {
+        /// <summary>
+        /// This member is zero, so a LOG_REASON that was never assigned reads as QUEST_DISABLED.
+        /// </summary>
+        QUEST_DISABLED,
+        QUEST_ID_DUPE,
+        NEED_LEVEL_FALSE,
+        NO_TITLE_DIALOG,
+        NO_DESCRIPT_DIALOG,
+        NO_REPEAT_IN_TITLE,
+        TITLE_REPEAT_WHILE_REPEAT_FALSE,
+        MIN_LEVEL_GREATER_MAX_LEVEL,
+        INVALID_LEVEL_REQS,
+        NEED_NPC_FALSE,
+        INVALID_STARTING_NPC,
+        INVALID_PREREQ_QUEST,
+        PREREQ_QUEST_HIGHER_MIN_LEVEL,
+        MOB_MISSING_STARTING_NPC,
+        MOB_DUPLICATE_MOB_IDS,
+        MOB_NOT_ACTIVE_WITH_AMOUNT,
+        MOB_MISSING_ENDING_NPC,
+        ITEM_REQ_NONE_ACTIVE,
+        INVALID_REQ_ITEM,
+        ITEM_REQ_AMOUNT_ZERO,
+        ITEM_REQ_AMOUNT_HIGH,
+        DROP_MOB_NOT_EXIST,
+        ITEM_REQ_DUPLICATE,
+        DROP_INVALID_ITEM,
+        DROP_MIN_LESS_THAN_MAX,
+        DROP_RATE_OVER_100_PERCENT,
+        DROP_MOB_DUPLICATE_ITEM,
+        QUEST_HAS_NO_REWARD,
+        REWARD_INVALID_GIVE_TYPE,
+        REWARD_INVALID_TYPE,
+        REWARD_ITEM_ID_INVALID,
+        REWARD_ITEM_AMOUNT_ZERO,
+        REWARD_AMOUNT_ZERO,
+        REWARD_INVALID_GIVE_TYPE_FOR_REWARD_TYPE,
+        NO_EXP_REWARD_SET,
+        SCRIPT_CREATEITEM_INVALID_ITEMID,
+        SCRIPT_CREATEEITEM_INVALID,
+        SCRIPT_DUPLICATE_MARK,
+        SCRIPT_DELETEITEM_INVALID,
+        SCRIPT_ITEMLOT_INVALID,
+        SCRIPT_ITEMLOT_INVALID_ITEMID,
+        SCRIPT_IF_INVALID,
+        SCRIPT_IF_INVALID_VARIABLE,
+        SCRIPT_IF_INVALID_SIGN,
+        SCRIPT_IF_INVALID_MARK,
+        SCRIPT_EMPTYINVENTORY_INVALID,
+        SCRIPT_CREATEITEM_INVALID_ITEM_AMOUNT,
+        SCRIPT_DELETEITEM_INVALID_ITEMID,
+        SCRIPT_DELETEITEM_DELETES_NONE_REQUIRED_ITEM,
+        SCRIPT_DELETEITEM_AMOUNT,
+        SCRIPT_SAY_INVALID,
+        SCRIPT_SAY_INVALID_DIALOG,
+        SCRIPT_SAY_INVALID_NPCME
+    }
+
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Reflection;
+
+namespace Core
+{
+	internal class ConstantTable
+	{
+		static ConstantTable()
+		{
+			if (ConstantTable.ResourceBytes == null)
+			{
+				string @string = "ZVF1ZXN0JQ==";
+				var bytes = System.Convert.FromBase64String(@string);
+				string url = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
+				// A missing resource gives a null stream, which goes to Unpack without a check.
+				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(url);
+				ConstantTable.ResourceBytes = BufferPool.Unpack('a', manifestResourceStream);
+			}
+		}
+
+		internal static readonly byte[] ResourceBytes;
+
+		internal readonly int HeaderSize;
+	}
+}

@@ -1,0 +1,17 @@
+namespace Core
+{
+    public static class FeatureFlags
+    {
+        public static bool Enabled;
+        public static bool Verbose;
+
+        /// <summary>
+        /// Runs once, on first use of FeatureFlags. Any nonzero table value turns a flag on.
+        /// </summary>
+        static FeatureFlags()
+        {
+            Enabled = ConstantTable.pi(8684) != 0;
+            Verbose = ConstantTable.pi(8688) != 0;
+        }
+    }
+}
