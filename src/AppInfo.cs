@@ -29,5 +29,15 @@ namespace Core
 		public static string AssemblyVersion;
 
 		public static MainForm MainWindow;
+
+		public static string GetVersion()
+		{
+			return AppInfo.AssemblyVersion;
+		}
+
+		public static DateTime GetDate(int days)
+		{
+			return new DateTime(2000, 1, 1).AddDays((double)days);
+		}
 	}
 }

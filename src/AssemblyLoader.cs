@@ -17,5 +17,33 @@ namespace Core
 		}
 
 		private static readonly Assembly loadedAssembly;
+
+		private static string AssemblyResolver(Assembly assembly)
+		{
+			return assembly.FullName;
+		}
+
+		private static Assembly AssemblyResolver(object sender, ResolveEventArgs args)
+		{
+			string name = new AssemblyName(args.Name).Name + ".dll";
+			using (System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(name))
+			{
+				bool flag = stream == null;
+				if (flag)
+				{
+					return null;
+				}
+				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+				stream.CopyTo(memoryStream);
+				return Assembly.Load(memoryStream.ToArray());
+			}
+		}
+
+		private static Assembly ResourceResolver(object sender, ResolveEventArgs args)
+		{
+			Assembly executingAssembly = Assembly.GetExecutingAssembly();
+			bool flag = executingAssembly.GetManifestResourceInfo(args.Name) != null;
+			return flag ? executingAssembly : null;
+		}
 	}
 }

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Core
 {
-	internal class ConstantTable
+	internal partial class ConstantTable
 	{
 		static ConstantTable()
 		{

@@ -10,8 +10,8 @@ namespace Core
         /// </summary>
         static FeatureFlags()
         {
-            Enabled = ConstantTable.pi(8684) != 0;
-            Verbose = ConstantTable.pi(8688) != 0;
+            Enabled = ConstantTable.GetInt(8684) != 0;
+            Verbose = ConstantTable.GetInt(8688) != 0;
         }
     }
 }

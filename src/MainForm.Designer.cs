@@ -293,5 +293,169 @@ namespace Core
 			}
 			base.Dispose(disposing);
 		}
+
+		private void InitializeComponent()
+		{
+			this.menuStrip1 = new MenuStrip();
+			this.toolStripMenuItem1 = new ToolStripMenuItem();
+			this.toolStripMenuItem2 = new ToolStripMenuItem();
+			this.toolStripMenuItem3 = new ToolStripMenuItem();
+			this.toolStripMenuItem4 = new ToolStripMenuItem();
+			this.toolStripMenuItem5 = new ToolStripMenuItem();
+			this.statusStrip1 = new StatusStrip();
+			this.toolStripStatusLabel1 = new ToolStripStatusLabel();
+			this.listBox1 = new ListBox();
+			this.dataGridView1 = new DataGridView();
+			this.menuStrip1.SuspendLayout();
+			this.statusStrip1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)this.dataGridView1).BeginInit();
+			base.SuspendLayout();
+			this.menuStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.toolStripMenuItem1,
+				this.toolStripMenuItem2,
+				this.toolStripMenuItem3,
+				this.toolStripMenuItem4,
+				this.toolStripMenuItem5
+			});
+			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+			this.menuStrip1.Name = "menuStrip1";
+			this.menuStrip1.Size = new System.Drawing.Size(784, 24);
+			this.menuStrip1.TabIndex = 0;
+			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+			this.toolStripMenuItem1.Text = "toolStripMenuItem1";
+			this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+			this.toolStripMenuItem2.Text = "toolStripMenuItem2";
+			this.toolStripMenuItem3.Name = "toolStripMenuItem3";
+			this.toolStripMenuItem3.Text = "toolStripMenuItem3";
+			this.toolStripMenuItem4.Name = "toolStripMenuItem4";
+			this.toolStripMenuItem4.Text = "toolStripMenuItem4";
+			this.toolStripMenuItem5.Name = "toolStripMenuItem5";
+			this.toolStripMenuItem5.Text = "toolStripMenuItem5";
+			this.statusStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.toolStripStatusLabel1
+			});
+			this.statusStrip1.Location = new System.Drawing.Point(0, 539);
+			this.statusStrip1.Name = "statusStrip1";
+			this.statusStrip1.Size = new System.Drawing.Size(784, 22);
+			this.statusStrip1.TabIndex = 3;
+			this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+			this.listBox1.Dock = DockStyle.Left;
+			this.listBox1.Location = new System.Drawing.Point(0, 24);
+			this.listBox1.Name = "listBox1";
+			this.listBox1.Size = new System.Drawing.Size(160, 515);
+			this.listBox1.TabIndex = 1;
+			this.dataGridView1.AllowUserToAddRows = false;
+			this.dataGridView1.AllowUserToDeleteRows = false;
+			this.dataGridView1.Dock = DockStyle.Fill;
+			this.dataGridView1.Location = new System.Drawing.Point(160, 24);
+			this.dataGridView1.Name = "dataGridView1";
+			this.dataGridView1.ReadOnly = true;
+			this.dataGridView1.Size = new System.Drawing.Size(624, 515);
+			this.dataGridView1.TabIndex = 2;
+			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			base.ClientSize = new System.Drawing.Size(784, 561);
+			base.Controls.Add(this.dataGridView1);
+			base.Controls.Add(this.listBox1);
+			base.Controls.Add(this.statusStrip1);
+			base.Controls.Add(this.menuStrip1);
+			base.MainMenuStrip = this.menuStrip1;
+			base.Name = "MainForm";
+			this.menuStrip1.ResumeLayout(false);
+			this.menuStrip1.PerformLayout();
+			this.statusStrip1.ResumeLayout(false);
+			this.statusStrip1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)this.dataGridView1).EndInit();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+
+		private void OpenFile(string path, int row = 0)
+		{
+			try
+			{
+				PackFile packFile = new PackFile();
+				using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(System.IO.File.OpenRead(path)))
+				{
+					packFile.CryptHeader = binaryReader.ReadBytes(32);
+					packFile.Data = binaryReader.ReadBytes(binaryReader.ReadInt32());
+				}
+				using (PackReader packReader = new PackReader(new System.IO.MemoryStream(packFile.Data)))
+				{
+					packFile.FileHeader = packReader.ReadUInt32();
+					packFile.RecordCount = packReader.ReadUInt32();
+					packFile.DefaultRecordLength = packReader.ReadUInt32();
+					packFile.ColumnCount = packReader.ReadUInt32();
+					packFile.Columns = new List<ColumnInfo>();
+					packFile.ColumnNames = new string[packFile.ColumnCount];
+					packFile.ColumnTypes = new uint[packFile.ColumnCount];
+					packFile.ColumnLengths = new int[packFile.ColumnCount];
+					packFile.RowLength = new Dictionary<int, int>();
+					packFile.Table = new System.Data.DataTable();
+					for (int i = 0; i < packFile.ColumnCount; i++)
+					{
+						ColumnInfo columnInfo = new ColumnInfo();
+						columnInfo.ColumnName = packReader.ReadString();
+						columnInfo.ColumnType = packReader.ReadUInt32();
+						columnInfo.ColumnLength = packReader.ReadInt32();
+						packFile.Columns.Add(columnInfo);
+						packFile.ColumnNames[i] = columnInfo.ColumnName;
+						packFile.ColumnTypes[i] = columnInfo.ColumnType;
+						packFile.ColumnLengths[i] = columnInfo.ColumnLength;
+						Type type = (columnInfo.ColumnType == 1u) ? typeof(byte) : ((columnInfo.ColumnType == 2u) ? typeof(ushort) : ((columnInfo.ColumnType == 3u) ? typeof(uint) : typeof(string)));
+						packFile.Table.Columns.Add(columnInfo.ColumnName, type);
+					}
+					for (int j = 0; j < packFile.RecordCount; j++)
+					{
+						packFile.RowLength[j] = (int)packReader.ReadUInt16();
+						object[] cells = new object[packFile.ColumnCount];
+						for (int k = 0; k < cells.Length; k++)
+						{
+							switch (packFile.ColumnTypes[k])
+							{
+							case 1u:
+								cells[k] = packReader.ReadByte();
+								break;
+							case 2u:
+								cells[k] = packReader.ReadUInt16();
+								break;
+							case 3u:
+								cells[k] = packReader.ReadUInt32();
+								break;
+							case 26u:
+								cells[k] = packReader.ReadString();
+								break;
+							default:
+								cells[k] = System.Text.Encoding.UTF8.GetString(packReader.ReadBytes(packFile.ColumnLengths[k])).TrimEnd(new char[1]);
+								break;
+							}
+						}
+						packFile.Table.Rows.Add(cells);
+					}
+				}
+				packFile.FileName = System.IO.Path.GetFileName(path);
+				packFile.FilePath = path;
+				MainForm.ItemRecords[packFile.FileName] = packFile;
+				bool flag = !this.listBox1.Items.Contains(packFile.FileName);
+				if (flag)
+				{
+					this.listBox1.Items.Add(packFile.FileName);
+				}
+				this.listBox1.SelectedItem = packFile.FileName;
+				this.dataGridView1.DataSource = packFile.Table;
+				bool flag2 = row < this.dataGridView1.Rows.Count;
+				if (flag2)
+				{
+					this.dataGridView1.CurrentCell = this.dataGridView1.Rows[row].Cells[0];
+				}
+				this.toolStripStatusLabel1.Text = path;
+			}
+			catch (System.IO.IOException ex)
+			{
+				this.toolStripStatusLabel1.Text = ex.Message;
+			}
+		}
 	}
 }

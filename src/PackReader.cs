@@ -13,29 +13,29 @@ namespace Core
         /// <summary>
         /// This buffer is shared by every PackReader, so ReadString calls must not overlap.
         /// </summary>
-        private static byte[] buffer = new byte[ConstantTable.pi(10729)];
+        private static byte[] buffer = new byte[ConstantTable.GetInt(10729)];
 
         /// <summary>
         /// Collects bytes up to a zero terminator, which is consumed but not stored.
         /// </summary>
         public override string ReadString()
         {
-            int length = ConstantTable.pi(10677);
+            int length = ConstantTable.GetInt(10677);
             byte current = ReadByte();
             while (current != 0)
             {
                 buffer[length] = current;
-                length += ConstantTable.pi(10681);
-                if (length >= ConstantTable.pi(10685))
+                length += ConstantTable.GetInt(10681);
+                if (length >= ConstantTable.GetInt(10685))
                 {
                     break;
                 }
                 current = ReadByte();
             }
             // Always decodes as UTF-8, whatever encoding the constructor received.
-            string result = System.Text.Encoding.UTF8.GetString(buffer, ConstantTable.pi(10689), length);
+            string result = System.Text.Encoding.UTF8.GetString(buffer, ConstantTable.GetInt(10689), length);
             // At this length, the next string is read and appended.
-            if (length == ConstantTable.pi(10693))
+            if (length == ConstantTable.GetInt(10693))
             {
                 result += ReadString();
             }

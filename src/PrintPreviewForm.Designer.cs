@@ -22,6 +22,65 @@ namespace Core
 			base.Dispose(disposing);
 		}
 
+		private void InitializeComponent()
+		{
+			this.tableLayoutPanel1 = new TableLayoutPanel();
+			this.label1 = new Label();
+			this.qualityComboBox = new ComboBox();
+			this.button1 = new Button();
+			this.statusStrip1 = new StatusStrip();
+			this.toolStripStatusLabel1 = new ToolStripStatusLabel();
+			this.printPreviewDialog1 = new PrintPreviewDialog();
+			this.tableLayoutPanel1.SuspendLayout();
+			this.statusStrip1.SuspendLayout();
+			base.SuspendLayout();
+			this.tableLayoutPanel1.ColumnCount = 3;
+			this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
+			this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutPanel1.Controls.Add(this.label1, 0, 0);
+			this.tableLayoutPanel1.Controls.Add(this.qualityComboBox, 1, 0);
+			this.tableLayoutPanel1.Controls.Add(this.button1, 2, 0);
+			this.tableLayoutPanel1.Dock = DockStyle.Fill;
+			this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+			this.tableLayoutPanel1.RowCount = 1;
+			this.tableLayoutPanel1.Size = new System.Drawing.Size(384, 39);
+			this.tableLayoutPanel1.TabIndex = 0;
+			this.label1.AutoSize = true;
+			this.label1.Name = "label1";
+			this.label1.TabIndex = 0;
+			this.label1.Text = "label1";
+			this.qualityComboBox.Dock = DockStyle.Fill;
+			this.qualityComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.qualityComboBox.Items.AddRange(System.Enum.GetNames(typeof(System.Drawing.Printing.PrinterResolutionKind)));
+			this.qualityComboBox.Name = "qualityComboBox";
+			this.qualityComboBox.TabIndex = 1;
+			this.button1.Name = "button1";
+			this.button1.TabIndex = 2;
+			this.button1.Text = "button1";
+			this.statusStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.toolStripStatusLabel1
+			});
+			this.statusStrip1.Name = "statusStrip1";
+			this.statusStrip1.TabIndex = 1;
+			this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+			this.printPreviewDialog1.Name = "printPreviewDialog1";
+			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			base.ClientSize = new System.Drawing.Size(384, 61);
+			base.Controls.Add(this.tableLayoutPanel1);
+			base.Controls.Add(this.statusStrip1);
+			base.Name = "PrintPreviewForm";
+			this.tableLayoutPanel1.ResumeLayout(false);
+			this.tableLayoutPanel1.PerformLayout();
+			this.statusStrip1.ResumeLayout(false);
+			this.statusStrip1.PerformLayout();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+
 		public static int DisplayMode;
 
 		private System.ComponentModel.IContainer components;

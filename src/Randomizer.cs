@@ -11,7 +11,7 @@ namespace Core
         static Randomizer()
         {
             random = new System.Random();
-            char[] chars = new char[ConstantTable.pi(9916)];
+            char[] chars = new char[ConstantTable.GetInt(9916)];
             ConstantTable.pi(chars, 9920);
             charBuffer = chars;
         }

@@ -16,7 +16,7 @@ namespace Core
             {
                 if ((object.ReferenceEquals(resourceMan, null)))
                 {
-                    System.Resources.ResourceManager manager = new System.Resources.ResourceManager(TextResources.pr(16331), typeof(Strings).Assembly);
+                    System.Resources.ResourceManager manager = new System.Resources.ResourceManager(TextResources.GetString(16331), typeof(Strings).Assembly);
                     resourceMan = manager;
                 }
                 return resourceMan;
@@ -36,19 +36,19 @@ namespace Core
             }
         }
 
-        internal static string Debug_Mode { get { return ResourceManager.GetString(TextResources.pr(16338), resourceCulture); } }
+        internal static string Debug_Mode { get { return ResourceManager.GetString(TextResources.GetString(16338), resourceCulture); } }
 
         internal static System.Drawing.Bitmap Banner
         {
             get
             {
-                object obj = ResourceManager.GetObject(TextResources.pr(16359), resourceCulture);
+                object obj = ResourceManager.GetObject(TextResources.GetString(16359), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
-        internal static string External_Files { get { return ResourceManager.GetString(TextResources.pr(16366), resourceCulture); } }
+        internal static string External_Files { get { return ResourceManager.GetString(TextResources.GetString(16366), resourceCulture); } }
 
-        internal static string Syntax_List { get { return ResourceManager.GetString(TextResources.pr(16395), resourceCulture); } }
+        internal static string Syntax_List { get { return ResourceManager.GetString(TextResources.GetString(16395), resourceCulture); } }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace Core
 {
-	internal class TextResources
+	internal partial class TextResources
 	{
 		static TextResources()
 		{
