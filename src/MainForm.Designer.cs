@@ -324,14 +324,19 @@ namespace Core
 			this.menuStrip1.TabIndex = 0;
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.Text = "toolStripMenuItem1";
+			this.toolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem1_Click);
 			this.toolStripMenuItem2.Name = "toolStripMenuItem2";
 			this.toolStripMenuItem2.Text = "toolStripMenuItem2";
+			this.toolStripMenuItem2.Click += new EventHandler(this.toolStripMenuItem2_Click);
 			this.toolStripMenuItem3.Name = "toolStripMenuItem3";
 			this.toolStripMenuItem3.Text = "toolStripMenuItem3";
+			this.toolStripMenuItem3.Click += new EventHandler(this.toolStripMenuItem3_Click);
 			this.toolStripMenuItem4.Name = "toolStripMenuItem4";
 			this.toolStripMenuItem4.Text = "toolStripMenuItem4";
+			this.toolStripMenuItem4.Click += new EventHandler(this.toolStripMenuItem4_Click);
 			this.toolStripMenuItem5.Name = "toolStripMenuItem5";
 			this.toolStripMenuItem5.Text = "toolStripMenuItem5";
+			this.toolStripMenuItem5.Click += new EventHandler(this.toolStripMenuItem5_Click);
 			this.statusStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.toolStripStatusLabel1
@@ -346,6 +351,7 @@ namespace Core
 			this.listBox1.Name = "listBox1";
 			this.listBox1.Size = new System.Drawing.Size(160, 515);
 			this.listBox1.TabIndex = 1;
+			this.listBox1.SelectedIndexChanged += new EventHandler(this.listBox1_SelectedIndexChanged);
 			this.dataGridView1.AllowUserToAddRows = false;
 			this.dataGridView1.AllowUserToDeleteRows = false;
 			this.dataGridView1.Dock = DockStyle.Fill;
@@ -372,7 +378,7 @@ namespace Core
 			base.PerformLayout();
 		}
 
-		private void OpenFile(string path, int row = 0)
+		internal void OpenFile(string path, int row = 0)
 		{
 			try
 			{
@@ -456,6 +462,54 @@ namespace Core
 			{
 				this.toolStripStatusLabel1.Text = ex.Message;
 			}
+		}
+
+		private int CurrentId()
+		{
+			int id = 0;
+			bool flag = this.dataGridView1.CurrentRow != null;
+			if (flag)
+			{
+				int.TryParse(Convert.ToString(this.dataGridView1.CurrentRow.Cells[0].Value), out id);
+			}
+			return id;
+		}
+
+		private void toolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			using (OpenFileDialog openFileDialog = new OpenFileDialog())
+			{
+				bool flag = openFileDialog.ShowDialog(this) == DialogResult.OK;
+				if (flag)
+				{
+					this.OpenFile(openFileDialog.FileName);
+				}
+			}
+		}
+
+		private void toolStripMenuItem2_Click(object sender, EventArgs e)
+		{
+			new ValueEditForm(this.CurrentId()).Show(this);
+		}
+
+		private void toolStripMenuItem3_Click(object sender, EventArgs e)
+		{
+			new PrintPreviewForm(this.CurrentId()).Show(this);
+		}
+
+		private void toolStripMenuItem4_Click(object sender, EventArgs e)
+		{
+			new OptionsForm().Show(this);
+		}
+
+		private void toolStripMenuItem5_Click(object sender, EventArgs e)
+		{
+			new InfoForm().Show(this);
+		}
+
+		private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.dataGridView1.DataSource = MainForm.ItemRecords[(string)this.listBox1.SelectedItem].Table;
 		}
 	}
 }

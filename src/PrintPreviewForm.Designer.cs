@@ -1,3 +1,4 @@
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using Core;
 
@@ -59,6 +60,7 @@ namespace Core
 			this.button1.Name = "button1";
 			this.button1.TabIndex = 2;
 			this.button1.Text = "button1";
+			this.button1.Click += new System.EventHandler(this.button1_Click);
 			this.statusStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.toolStripStatusLabel1
@@ -81,6 +83,51 @@ namespace Core
 			base.PerformLayout();
 		}
 
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			this.printPreviewDialog1.Document = this.CreatePrintDocument();
+			this.printPreviewDialog1.ShowDialog(this);
+		}
+
+		internal PrintDocument CreatePrintDocument()
+		{
+			PrintDocument printDocument = new PrintDocument();
+			printDocument.DefaultPageSettings.PrinterResolution = new PrinterResolution
+			{
+				Kind = (PrinterResolutionKind)System.Enum.Parse(typeof(PrinterResolutionKind), this.qualityComboBox.Text)
+			};
+			printDocument.BeginPrint += new PrintEventHandler(this.printDocument_BeginPrint);
+			printDocument.PrintPage += new PrintPageEventHandler(this.printDocument_PrintPage);
+			return printDocument;
+		}
+
+		private void printDocument_BeginPrint(object sender, PrintEventArgs e)
+		{
+			this.PrintLines = new LineList();
+			this.printedLines = 0;
+			foreach (PackFile packFile in MainForm.ItemRecords.Values)
+			{
+				this.PrintLines.Add(packFile.FileName);
+				foreach (System.Data.DataRow dataRow in packFile.Table.Rows)
+				{
+					this.PrintLines.Add(string.Join("\t", dataRow.ItemArray));
+				}
+			}
+		}
+
+		private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
+		{
+			float height = this.Font.GetHeight(e.Graphics);
+			float y = (float)e.MarginBounds.Top;
+			while (this.printedLines < this.PrintLines.Count && y + height <= (float)e.MarginBounds.Bottom)
+			{
+				e.Graphics.DrawString(this.PrintLines[this.printedLines], this.Font, System.Drawing.Brushes.Black, (float)e.MarginBounds.Left, y);
+				this.printedLines++;
+				y += height;
+			}
+			e.HasMorePages = this.printedLines < this.PrintLines.Count;
+		}
+
 		public static int DisplayMode;
 
 		private System.ComponentModel.IContainer components;
@@ -98,5 +145,9 @@ namespace Core
 		private Button button1;
 
 		private PrintPreviewDialog printPreviewDialog1;
+
+		internal LineList PrintLines;
+
+		private int printedLines;
 	}
 }

@@ -1,4 +1,6 @@
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -81,14 +83,61 @@ namespace Core.Tests
 		}
 
 		[Fact]
-		public void DialogsOpen()
+		public void MenuItemsOpenTheirDialogs()
 		{
-			foreach (Form dialog in new Form[] { new InfoForm(), new PrintPreviewForm(0), new OptionsForm() })
+			using (MainForm form = new MainForm(new string[] { TableFile.Write("items.dat") }))
 			{
-				dialog.Show();
-				Assert.True(dialog.Visible);
-				dialog.Close();
+				form.Show();
+				DataGridView grid = (DataGridView)FormTests.Find(form, "dataGridView1");
+				grid.CurrentCell = grid.Rows[2].Cells[0];
+				ToolStripItemCollection items = ((MenuStrip)FormTests.Find(form, "menuStrip1")).Items;
+				string[] names = { "toolStripMenuItem2", "toolStripMenuItem3", "toolStripMenuItem4", "toolStripMenuItem5" };
+				System.Type[] types = { typeof(ValueEditForm), typeof(PrintPreviewForm), typeof(OptionsForm), typeof(InfoForm) };
+				for (int i = 0; i < names.Length; i++)
+				{
+					items[names[i]].PerformClick();
+					Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+					Assert.IsType(types[i], dialog);
+					Assert.Same(form, dialog.Owner);
+					if (i == 0)
+					{
+						Assert.Equal("Bow", FormTests.Find(dialog, "textBox2").Text);
+					}
+					dialog.Close();
+				}
 			}
+		}
+
+		[Fact]
+		public void OpenedFilesAreListedChosenAndPrinted()
+		{
+			using (MainForm form = new MainForm(new string[] { TableFile.Write("a.dat") }))
+			using (PrintPreviewForm preview = new PrintPreviewForm(0))
+			{
+				form.Show();
+				form.OpenFile(TableFile.Write("b.dat"));
+				ListBox list = (ListBox)FormTests.Find(form, "listBox1");
+				Assert.Equal(new object[] { "a.dat", "b.dat" }, list.Items.Cast<object>());
+				list.SelectedItem = "a.dat";
+				Assert.Same(MainForm.ItemRecords["a.dat"].Table, ((DataGridView)FormTests.Find(form, "dataGridView1")).DataSource);
+				Assert.Equal(1, FormTests.Print(preview));
+				string[] rows = { "7\tSword\tsharp", "12\tShield\t" + TableFile.LongText, "15\tBow\tlong range" };
+				Assert.Equal(new string[] { "a.dat" }.Concat(rows).Concat(new string[] { "b.dat" }).Concat(rows), preview.PrintLines);
+				for (int i = 0; i < 40; i++)
+				{
+					MainForm.ItemRecords["c" + i] = MainForm.ItemRecords["a.dat"];
+				}
+				Assert.True(FormTests.Print(preview) > 1);
+			}
+		}
+
+		private static int Print(PrintPreviewForm preview)
+		{
+			PrintDocument document = preview.CreatePrintDocument();
+			PreviewPrintController controller = new PreviewPrintController();
+			document.PrintController = controller;
+			document.Print();
+			return controller.GetPreviewPageInfo().Length;
 		}
 	}
 }
