@@ -9,7 +9,7 @@ namespace Core
 	{
 		public static Dictionary<int, MobInfo> MobInfos;
 
-		public static Dictionary<string, PackFile> ItemRecords;
+		public static Dictionary<string, PackFile> PackFiles;
 
 		public static Dictionary<int, string> ItemNames;
 
@@ -257,7 +257,7 @@ namespace Core
 				bool flag = commands[num].Contains(TextResources.GetString(3882));
 				if (flag)
 				{
-					MainForm.ItemRecords.Clear();
+					MainForm.PackFiles.Clear();
 					this.OpenFile(commands[num]);
 					break;
 				}
@@ -273,7 +273,7 @@ namespace Core
 		static MainForm()
 		{
 			MainForm.MobInfos = new Dictionary<int, MobInfo>();
-			MainForm.ItemRecords = new Dictionary<string, PackFile>();
+			MainForm.PackFiles = new Dictionary<string, PackFile>();
 			MainForm.ItemNames = new Dictionary<int, string>();
 			MainForm.MobNames = new Dictionary<int, string>();
 			MainForm.MapNames = new Dictionary<int, string>();
@@ -443,7 +443,7 @@ namespace Core
 				}
 				packFile.FileName = System.IO.Path.GetFileName(path);
 				packFile.FilePath = path;
-				MainForm.ItemRecords[packFile.FileName] = packFile;
+				MainForm.PackFiles[packFile.FileName] = packFile;
 				bool flag = !this.listBox1.Items.Contains(packFile.FileName);
 				if (flag)
 				{
@@ -509,7 +509,7 @@ namespace Core
 
 		private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.dataGridView1.DataSource = MainForm.ItemRecords[(string)this.listBox1.SelectedItem].Table;
+			this.dataGridView1.DataSource = MainForm.PackFiles[(string)this.listBox1.SelectedItem].Table;
 		}
 	}
 }

@@ -105,7 +105,7 @@ namespace Core
 		{
 			this.PrintLines = new LineList();
 			this.printedLines = 0;
-			foreach (PackFile packFile in MainForm.ItemRecords.Values)
+			foreach (PackFile packFile in MainForm.PackFiles.Values)
 			{
 				this.PrintLines.Add(packFile.FileName);
 				foreach (System.Data.DataRow dataRow in packFile.Table.Rows)

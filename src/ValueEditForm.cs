@@ -103,7 +103,7 @@ namespace Core
 			bool flag = int.TryParse(this.textBox1.Text, out id);
 			if (flag)
 			{
-				foreach (PackFile packFile in MainForm.ItemRecords.Values)
+				foreach (PackFile packFile in MainForm.PackFiles.Values)
 				{
 					foreach (System.Data.DataRow dataRow in packFile.Table.Rows)
 					{

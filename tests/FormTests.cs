@@ -40,7 +40,7 @@ namespace Core.Tests
 		{
 			using (MainForm form = new MainForm(new string[] { TableFile.Write("long.dat") }))
 			{
-				System.Data.DataTable table = MainForm.ItemRecords["long.dat"].Table;
+				System.Data.DataTable table = MainForm.PackFiles["long.dat"].Table;
 				Assert.Equal(TableFile.LongText, table.Rows[1][2]);
 				Assert.Equal(15u, table.Rows[2][0]);
 				Assert.Equal("Bow", table.Rows[2][1]);
@@ -60,7 +60,7 @@ namespace Core.Tests
 			}
 			using (MainForm form = new MainForm(new string[] { path }))
 			{
-				Assert.Empty(MainForm.ItemRecords);
+				Assert.Empty(MainForm.PackFiles);
 				Assert.NotEqual(path, FormTests.Status(form));
 				Assert.NotEqual(string.Empty, FormTests.Status(form));
 			}
@@ -119,13 +119,13 @@ namespace Core.Tests
 				ListBox list = (ListBox)FormTests.Find(form, "listBox1");
 				Assert.Equal(new object[] { "a.dat", "b.dat" }, list.Items.Cast<object>());
 				list.SelectedItem = "a.dat";
-				Assert.Same(MainForm.ItemRecords["a.dat"].Table, ((DataGridView)FormTests.Find(form, "dataGridView1")).DataSource);
+				Assert.Same(MainForm.PackFiles["a.dat"].Table, ((DataGridView)FormTests.Find(form, "dataGridView1")).DataSource);
 				Assert.Equal(1, FormTests.Print(preview));
 				string[] rows = { "7\tSword\tsharp", "12\tShield\t" + TableFile.LongText, "15\tBow\tlong range" };
 				Assert.Equal(new string[] { "a.dat" }.Concat(rows).Concat(new string[] { "b.dat" }).Concat(rows), preview.PrintLines);
 				for (int i = 0; i < 40; i++)
 				{
-					MainForm.ItemRecords["c" + i] = MainForm.ItemRecords["a.dat"];
+					MainForm.PackFiles["c" + i] = MainForm.PackFiles["a.dat"];
 				}
 				Assert.True(FormTests.Print(preview) > 1);
 			}
