@@ -12,7 +12,7 @@ namespace Core
         {
             random = new System.Random();
             char[] chars = new char[ConstantTable.GetInt(9916)];
-            ConstantTable.pi(chars, 9920);
+            ConstantTable.GetChars(chars, 9920);
             charBuffer = chars;
         }
     }

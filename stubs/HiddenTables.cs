@@ -67,7 +67,7 @@ namespace Core
 			return 0;
 		}
 
-		internal static void pi(char[] chars, int offset)
+		internal static void GetChars(char[] chars, int offset)
 		{
 			for (int i = 0; i < chars.Length; i++)
 			{
