@@ -11,11 +11,11 @@ namespace Core
 		{
 			if (ConstantTable.ResourceBytes == null)
 			{
-				string @string = "ZVF1ZXN0JQ==";
-				var bytes = System.Convert.FromBase64String(@string);
-				string url = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
+				string encodedName = "ZVF1ZXN0JQ==";
+				var bytes = System.Convert.FromBase64String(encodedName);
+				string resourceName = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
 				// A missing resource gives a null stream, which goes to Unpack without a check.
-				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(url);
+				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
 				ConstantTable.ResourceBytes = BufferPool.Unpack('a', manifestResourceStream);
 			}
 		}

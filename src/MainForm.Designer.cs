@@ -251,22 +251,22 @@ namespace Core
 		{
 			this.InitializeComponent();
 			this.Text = string.Format(TextResources.GetString(12959), AppInfo.GetVersion());
-			int num = ConstantTable.GetInt(7136);
-			while (num < checked(commands.Length))
+			int i = ConstantTable.GetInt(7136);
+			while (i < checked(commands.Length))
 			{
-				bool flag = commands[num].Contains(TextResources.GetString(3882));
+				bool flag = commands[i].Contains(TextResources.GetString(3882));
 				if (flag)
 				{
 					MainForm.PackFiles.Clear();
-					this.OpenFile(commands[num]);
+					this.OpenFile(commands[i]);
 					break;
 				}
-				bool flag2 = num == commands.Length - ConstantTable.GetInt(7140);
+				bool flag2 = i == commands.Length - ConstantTable.GetInt(7140);
 				if (flag2)
 				{
 					this.OpenFile(TextResources.GetString(12984), ConstantTable.GetInt(7144));
 				}
-				num = checked(num + ConstantTable.GetInt(7148));
+				i = checked(i + ConstantTable.GetInt(7148));
 			}
 		}
 

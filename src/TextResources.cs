@@ -9,11 +9,11 @@ namespace Core
 			bool flag = TextResources.ResourceBytes == null;
 			if (flag)
 			{
-				string @string = "ZVF1ZXN0JA==";
-				byte[] bytes = Convert.FromBase64String(@string);
-				@string = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
+				string resourceName = "ZVF1ZXN0JA==";
+				byte[] bytes = Convert.FromBase64String(resourceName);
+				resourceName = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
 				// A missing resource gives a null stream, which goes to Unpack without a check.
-				System.IO.Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(@string);
+				System.IO.Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
 				TextResources.ResourceBytes = BufferPool.Unpack('a', manifestResourceStream);
 			}
 		}
