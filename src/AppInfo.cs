@@ -37,7 +37,7 @@ namespace Core
 
 		public static DateTime GetDate(int days)
 		{
-			return new DateTime(2000, 1, 1).AddDays((double)days);
+			return new DateTime(2000, 1, 1).AddDays(days);
 		}
 	}
 }

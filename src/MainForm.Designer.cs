@@ -252,7 +252,7 @@ namespace Core
 			this.InitializeComponent();
 			this.Text = string.Format(TextResources.GetString(12959), AppInfo.GetVersion());
 			int i = ConstantTable.GetInt(7136);
-			while (i < checked(commands.Length))
+			while (i < commands.Length)
 			{
 				bool flag = commands[i].Contains(TextResources.GetString(3882));
 				if (flag)
@@ -415,7 +415,7 @@ namespace Core
 					}
 					for (int j = 0; j < packFile.RecordCount; j++)
 					{
-						packFile.RowLength[j] = (int)packReader.ReadUInt16();
+						packFile.RowLength[j] = packReader.ReadUInt16();
 						object[] cells = new object[packFile.ColumnCount];
 						for (int k = 0; k < cells.Length; k++)
 						{
@@ -434,7 +434,7 @@ namespace Core
 								cells[k] = packReader.ReadString();
 								break;
 							default:
-								cells[k] = System.Text.Encoding.UTF8.GetString(packReader.ReadBytes(packFile.ColumnLengths[k])).TrimEnd(new char[1]);
+								cells[k] = System.Text.Encoding.UTF8.GetString(packReader.ReadBytes(packFile.ColumnLengths[k])).TrimEnd('\0');
 								break;
 							}
 						}

@@ -118,10 +118,10 @@ namespace Core
 		private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			float height = this.Font.GetHeight(e.Graphics);
-			float y = (float)e.MarginBounds.Top;
-			while (this.printedLines < this.PrintLines.Count && y + height <= (float)e.MarginBounds.Bottom)
+			float y = e.MarginBounds.Top;
+			while (this.printedLines < this.PrintLines.Count && y + height <= e.MarginBounds.Bottom)
 			{
-				e.Graphics.DrawString(this.PrintLines[this.printedLines], this.Font, System.Drawing.Brushes.Black, (float)e.MarginBounds.Left, y);
+				e.Graphics.DrawString(this.PrintLines[this.printedLines], this.Font, System.Drawing.Brushes.Black, e.MarginBounds.Left, y);
 				this.printedLines++;
 				y += height;
 			}
