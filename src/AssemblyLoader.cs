@@ -11,17 +11,10 @@ namespace Core
 			// raise them.
 			AppDomain.CurrentDomain.ResourceResolve += new ResolveEventHandler(AssemblyLoader.ResourceResolver);
 			AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(AssemblyLoader.AssemblyResolver);
-			Assembly executingAssembly = Assembly.GetExecutingAssembly();
-			string key = AssemblyLoader.AssemblyResolver(executingAssembly);
-			AssemblyLoader.loadedAssembly = Assembly.Load(key);
+			AssemblyLoader.loadedAssembly = Assembly.Load(Assembly.GetExecutingAssembly().FullName);
 		}
 
 		private static readonly Assembly loadedAssembly;
-
-		private static string AssemblyResolver(Assembly assembly)
-		{
-			return assembly.FullName;
-		}
 
 		private static Assembly AssemblyResolver(object sender, ResolveEventArgs args)
 		{
